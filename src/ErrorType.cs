@@ -1,0 +1,8 @@
+namespace License.UI.Error
+{
+	public enum ErrorType
+	{
+		Error,
+		Warning
+	}
+}

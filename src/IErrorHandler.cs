@@ -1,0 +1,9 @@
+using System;
+
+namespace License.UI.Error
+{
+	public interface IErrorHandler
+	{
+		void Handle(Error data, Exception ex);
+	}
+}
