@@ -22,11 +22,8 @@ namespace License.UI.Error
 
 		public void Handle(Error data, Exception ex)
 		{
-			var body = data.Body(ex);
-			var header = data.Header;
-
 			// Show blocks until the user clicks OK.
-			MessageBox.Show(body, header, MessageBoxButtons.OK, TypeToIcon(data.Type));
+			MessageBox.Show(data.Body(ex), data.Header, MessageBoxButtons.OK, TypeToIcon(data.Type));
 		}
 	}
 }
